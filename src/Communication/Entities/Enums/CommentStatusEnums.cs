@@ -1,0 +1,15 @@
+namespace GALREVAN.Communication.Entities.Enums
+{
+    public enum CommentStatusEnums
+    {
+        /// <summary>
+        /// Numeric values are not sequential, so store and compare these exact numbers.
+        /// </summary>
+        Undefined = 0,
+        Important = 33,
+        Done = 57,
+        Reopen = 67,
+        Pending = 73,
+        Failed = 99
+    }
+}
