@@ -1,10 +1,10 @@
 namespace GALREVAN.Communication.Entities.Enums
 {
+    /// <summary>
+    /// Numeric values are not sequential, so store and compare these exact numbers.
+    /// </summary>
     public enum CommentStatusEnums
     {
-        /// <summary>
-        /// Numeric values are not sequential, so store and compare these exact numbers.
-        /// </summary>
         Undefined = 0,
         Important = 33,
         Done = 57,
